@@ -1,4 +1,4 @@
-// Stands in for the Unity engine, which is not here: only the types that the scripts use.
+// Stands in for the Unity engine, which is not here.
 namespace UnityEngine
 {
     public class PropertyAttribute : System.Attribute
